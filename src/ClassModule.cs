@@ -1756,7 +1756,7 @@ namespace appLorleTecSettings
         //============================================================
         private Dictionary<int, string> tbVetor = new Dictionary<int, string>();
         //============================================================
-        public string TheByte(string sStr, int iDecimalPlaces)
+        public string TheByte(string sStr, int iDecimalPlaces = 0)
         {
             //adiciona o dado ao Vetor
             tbVetor.Add(++iCount, sStr);
@@ -2113,7 +2113,7 @@ namespace appLorleTecSettings
 
             try
             {
-                if (sp.IsOpen) sp.Open();
+                if (!sp.IsOpen) sp.Open();
 
                 for (int i = 0; i < 3; i++)
                 {
@@ -2168,7 +2168,7 @@ namespace appLorleTecSettings
                     }
 
                     byte[] data = new byte[iTmp];
-                    sp.Read(data, 0, iTmp);
+                    if (iTmp != 0) sp.Read(data, 0, iTmp);
                     // The port is disposed after the first attempt, so a later attempt that
                     // reopens it throws and is logged.
                     sp.Dispose();

@@ -507,6 +507,10 @@ namespace appLorleTecSettings
         Dictionary<int, decimal> dicCasasDecimais = new Dictionary<int, decimal>();
         Dictionary<int, string> dicMenuOfButton = new Dictionary<int, string>();
         int iWhatButton = 0;
+        // Índices das opções do código do produto em iArrayOpcoes...
+        const int CW00 = 0, CW01 = 1, CW02 = 2, CW03 = 3, CW04 = 4, CW05 = 5, CW06 = 6;
+        // Chaves das páginas em dicMenuOfButton (iWhatButton)...
+        const int CBP01 = 1, CBP02 = 2, CBP03 = 3, CBP04 = 4, CBP05 = 5, CBP06 = 6, CBP07 = 7, CBP08 = 8, CBP09 = 9, CBP10 = 10, CBP11 = 11;
         /// <summary>
         /// bVerifyPack, bVerifyTests, bButtonAccess, iCmd, iStt and sMRECodeA all have 8 slots, so
         /// indexes run from 0 to 7.

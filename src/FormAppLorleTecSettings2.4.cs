@@ -370,7 +370,7 @@ namespace appLorleTecSettings
             dt.TableName = "selectedTable";
         }
 
-        private void btnTransmitirSN_Click(object sender, EventArgs e)
+        private void btnTXSerialNumber_Click(object sender, EventArgs e)
         {
             // The list is cleared first so that entries from an earlier click are not sent again.
             listDadosBinario.Clear();

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using c1f1Library.Classes;
 using System.Globalization;
 
 namespace appLorleTecSettings

@@ -1285,8 +1285,8 @@ namespace appLorleTecSettings {
 
                     } else {
                         // Verifica se em algum momento o algoritmo de validação encontrou um erro.
-                        if (iRet != 1 && iBytes != 0) {
-                            // This branch runs for commands other than 102.
+                        if (iBytes != 0) {
+                            // This branch runs for a valid reply to a command other than 102.
                             sMsg = ClassLanguages.RetornaMensagem("NenhumSucesso");
                             MessageBox.Show("     " + sMsg, ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }

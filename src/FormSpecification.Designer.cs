@@ -2680,4 +2680,13 @@ namespace appLorleTecSettings {
 
         #endregion
     }
+
+    /// <summary>
+    /// Modo de entrada dos dados do equipamento (FormSpecification.IMode).
+    /// </summary>
+    public enum TipoEntradaDadosEquipamentos
+    {
+        ApenasCodigoProduto,
+        Todos
+    }
 }

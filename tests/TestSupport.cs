@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace appLorleTecSettings.Tests
+{
+    /// <summary>
+    /// O substituto do equipamento (stubs/device.py) numa pty própria, que o programa abre como
+    /// porta serial.
+    /// </summary>
+    sealed class Device : IDisposable
+    {
+        public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+        public readonly string Port = Path.Combine(Path.GetTempPath(), "lorle-tty-" + Guid.NewGuid().ToString("N"));
+        readonly Process process;
+
+        public Device(int iModel, string sOptions = "")
+        {
+            process = Process.Start(new ProcessStartInfo("python3", $"\"{Root}/stubs/device.py\" --model {iModel} --link {Port} {sOptions}")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            string sReady = process.StandardOutput.ReadLine();
+            if (sReady == null || !sReady.StartsWith("READY")) throw new InvalidOperationException("device.py: " + sReady);
+        }
+
+        /// <summary>Para o substituto: a porta deixa de existir.</summary>
+        public void Dispose()
+        {
+            if (!process.HasExited) process.Kill();
+            process.WaitForExit();
+            File.Delete(Port);
+        }
+    }
+
+    /// <summary>
+    /// Responde às caixas de mensagem que o programa abre (OK, ou Yes numa pergunta) e guarda o
+    /// título e o texto de cada uma.
+    /// </summary>
+    sealed class Dialogs : IDisposable
+    {
+        public readonly List<string> Shown = new List<string>();
+        readonly Timer timer = new Timer { Interval = 50 };
+
+        public Dialogs()
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+                {
+                    if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
+                    string sText = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    Shown.Add(f.Text.Trim() + ": " + sText.Trim());
+                    f.DialogResult = sText.Contains("?") ? DialogResult.Yes : DialogResult.OK;
+                }
+            };
+            timer.Start();
+        }
+
+        public string All => string.Join(" | ", Shown);
+
+        public void Dispose() => timer.Dispose();
+    }
+
+    static class Extensions
+    {
+        public static IEnumerable<Form> Cast(this FormCollection forms)
+        {
+            foreach (Form f in forms) yield return f;
+        }
+
+        /// <summary>Campo privado do formulário (controles, estado).</summary>
+        public static T Get<T>(this object o, string sName) =>
+            (T)o.GetType().GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+        /// <summary>Dispara o evento Click/MouseDown de um controle como um clique do operador.</summary>
+        public static void Click(this Control c) =>
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+    }
+}
