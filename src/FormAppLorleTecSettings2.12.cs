@@ -20,7 +20,7 @@ namespace appLorleTecSettings
             // attempts can hold the UI thread for about 600 ms.
             iTimeOut = 200;                                                                                         // Aumenta o tempo de espera.
             // Keeps the value sent with the most recent command.
-            iWhatButton = iValue;
+            iTestValue = iValue;
             // Stays false unless a verified reply to command 103 comes back; callers read this
             // flag to decide whether the step passed.
             bTestAnswer = false;

@@ -507,6 +507,7 @@ namespace appLorleTecSettings
         Dictionary<int, decimal> dicCasasDecimais = new Dictionary<int, decimal>();
         Dictionary<int, string> dicMenuOfButton = new Dictionary<int, string>();
         int iWhatButton = 0;
+        int iTestValue = 0;
         // Índices das opções do código do produto em iArrayOpcoes...
         const int CW00 = 0, CW01 = 1, CW02 = 2, CW03 = 3, CW04 = 4, CW05 = 5, CW06 = 6;
         // Chaves das páginas em dicMenuOfButton (iWhatButton)...

@@ -16,17 +16,27 @@ namespace appLorleTecSettings.Tests
         public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
         public readonly string Port = Path.Combine(Path.GetTempPath(), "lorle-tty-" + Guid.NewGuid().ToString("N"));
         readonly Process process;
+        readonly System.Text.StringBuilder log = new System.Text.StringBuilder();
+
+        /// <summary>O que o substituto registrou: uma linha por quadro recebido ("&lt;- cmd N ...").</summary>
+        public string Log { get { lock (log) return log.ToString(); } }
 
         public Device(int iModel, string sOptions = "")
         {
             process = Process.Start(new ProcessStartInfo("python3", $"\"{Root}/stubs/device.py\" --model {iModel} --link {Port} {sOptions}")
             {
                 UseShellExecute = false,
-                RedirectStandardOutput = true
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
             });
+            process.ErrorDataReceived += (s, e) => { lock (log) log.AppendLine(e.Data); };
+            process.BeginErrorReadLine();
             string sReady = process.StandardOutput.ReadLine();
             if (sReady == null || !sReady.StartsWith("READY")) throw new InvalidOperationException("device.py: " + sReady);
         }
+
+        /// <summary>Suspende (SIGSTOP) ou retoma (SIGCONT) o substituto: a porta existe, mas ninguém responde.</summary>
+        public void Pause(bool bPause = true) => Process.Start("kill", (bPause ? "-STOP " : "-CONT ") + process.Id).WaitForExit();
 
         /// <summary>Para o substituto: a porta deixa de existir.</summary>
         public void Dispose()
@@ -48,6 +58,9 @@ namespace appLorleTecSettings.Tests
 
         public Dialogs()
         {
+            // Os caminhos do Windows que o programa usa (relatórios, registros de exceção) viram
+            // nomes relativos aqui: ficam numa pasta temporária.
+            Directory.SetCurrentDirectory(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "lorle-cwd")).FullName);
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
@@ -77,8 +90,18 @@ namespace appLorleTecSettings.Tests
         public static T Get<T>(this object o, string sName) =>
             (T)o.GetType().GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
-        /// <summary>Dispara o evento Click/MouseDown de um controle como um clique do operador.</summary>
-        public static void Click(this Control c) =>
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+        /// <summary>Dispara um evento do controle (Click, MouseDown, MouseEnter...) como o operador.</summary>
+        public static void Raise(this Control c, string sEvent, EventArgs e = null) =>
+            typeof(Control).GetMethod("On" + sEvent, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(c, new object[] { e ?? (sEvent.StartsWith("Mouse") && sEvent != "MouseEnter" && sEvent != "MouseLeave" ? new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) : EventArgs.Empty) });
+
+        /// <summary>Inicia o programa contra o substituto, como Program.Main, e mostra o formulário.</summary>
+        public static FormAppLorleTecSettings2 Start(this Device device)
+        {
+            FormAppLorleTecSettings2 frm = Program.ConectaEquipamento(new[] { device.Port });
+            frm.Show();
+            Application.DoEvents();
+            return frm;
+        }
     }
 }
