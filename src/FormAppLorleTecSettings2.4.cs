@@ -441,7 +441,7 @@ namespace appLorleTecSettings
                         cm.saveRegistry("SerialNumber", nudNumeroSerie.Value.ToString());
                         // This runs after saveRegistry, so the registry and iNumeroSerie hold the
                         // same confirmed value.
-                        iNumeroSerie = Convert.ToInt32(nudNumeroSerie.Value);
+                        iNumeroSerie = Convert.ToInt64(nudNumeroSerie.Value);
 
                         dCalibragem = dtpDataCalibracao.Value;
 
