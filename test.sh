@@ -3,4 +3,4 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 gcc -shared -fPIC -O2 -o stubs/ptyfix.so stubs/ptyfix.c -ldl
-PATH="$PWD/stubs:$PATH" LANG=pt_BR.UTF-8 LD_PRELOAD="$PWD/stubs/ptyfix.so" dotnet test tests
+ALSA_CONFIG_PATH="$PWD/stubs/asound.conf" PATH="$PWD/stubs:$PATH" LANG=pt_BR.UTF-8 LD_PRELOAD="$PWD/stubs/ptyfix.so" dotnet test tests

@@ -476,6 +476,7 @@ namespace appLorleTecSettings {
       this.btnSendConfiguration.ForeColor = Color.DarkRed;
       this.btnSendConfiguration.Image = global::appLorleTecSettings.Properties.Resources.EnviarConfiguracao160x50_DVRiTransparent;
       this.btnSendConfiguration.Name = "btnSendConfiguration";
+      this.btnSendConfiguration.Click += new System.EventHandler(this.btnSendConfiguration_Click);
       // 
       // toolStripSeparator1
       // 

@@ -615,6 +615,7 @@ namespace appLorleTecSettings
             resources.ApplyResources(chkTXAll, "chkTXAll");
             chkTXAll.Name = "chkTXAll";
             chkTXAll.UseVisualStyleBackColor = true;
+            chkTXAll.CheckedChanged += new System.EventHandler(chkTXAll_CheckedChanged);
             pnlCalibrationG6.BackColor = System.Drawing.Color.Silver;
             pnlCalibrationG6.Controls.Add(label72);
             pnlCalibrationG6.Controls.Add(pcbGroupSet06);

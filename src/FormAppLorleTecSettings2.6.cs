@@ -217,11 +217,12 @@ namespace appLorleTecSettings {
                             // Minimum would exceed the old Maximum.
                             nudDesvioResistencia1.Maximum = (decimal)200.0;
                             nudDesvioResistencia1.Minimum = (decimal)050.0;
-                            // Here the raw IDesvioResistencia is compared against 50.0..200.0 and
-                            // then used directly, with no conversion of decimal places.
-                            nudDesvioResistencia1.Value = (cm.IDesvioResistencia >= (decimal)nudDesvioResistencia1.Minimum &&
-                                                           cm.IDesvioResistencia <= (decimal)nudDesvioResistencia1.Maximum)
-                                                          ? cm.IDesvioResistencia : (decimal)nudDesvioResistencia1.Minimum;
+                            // The device keeps the deviation in tenths, as both senders scale it
+                            // (120.0 travels as 1200), so it is converted before the range check.
+                            decimal dDesvioResistencia = cm.Reverte_CasasDecimais(cm.IDesvioResistencia.ToString(), nudDesvioResistencia1.DecimalPlaces);
+                            nudDesvioResistencia1.Value = (dDesvioResistencia >= (decimal)nudDesvioResistencia1.Minimum &&
+                                                           dDesvioResistencia <= (decimal)nudDesvioResistencia1.Maximum)
+                                                          ? dDesvioResistencia : (decimal)nudDesvioResistencia1.Minimum;
 
                             // Calibração Automática
                             lblG2V2.Text = "Desvio da temperatura sensor 1";

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.IO.Ports;
+using System.Linq;
 using System.Linq.Expressions;
 using System.Net.NetworkInformation;
 using System.Security.Cryptography;
@@ -119,7 +120,7 @@ if (!Directory.Exists(cm.readRegistry("Path") + "\\DVR"))
                 // Stops early once every queued value has been confirmed.
                 if (iReceived == iCount) break;
 
-                foreach (Control ctrControl in pnlCalibration.Controls)
+                foreach (Control ctrControl in pnlMainCalibration.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).SelectMany(c => c.Controls.Cast<Control>()))
                 {
                     // Only controls whose Name matches a queued row key are sent. Rows confirmed
                     // in an earlier pass are gone, so Find returns null for them and they are
@@ -135,8 +136,9 @@ if (!Directory.Exists(cm.readRegistry("Path") + "\\DVR"))
                             iVar = Convert.ToInt16(dr["var"].ToString().Substring(dr["var"].ToString().Length - 1, 1));
 
                         iRow = Convert.ToInt16(dr["row"]);
-                        // Convert.ToInt16 throws if the control text is outside -32768 to 32767.
-                        value = Convert.ToInt16(ctrControl.Text);
+                        // The value travels scaled by its decimal places, as btnUpdate_Click sends it
+                        // (120.0 with one place is 1200). Convert.ToInt16 throws outside -32768 to 32767.
+                        value = Convert.ToInt16(((NumericUpDown)ctrControl).Value / dicCasasDecimais[((NumericUpDown)ctrControl).DecimalPlaces]);
 
                         // Splits the value into low and high bytes using a 16-character binary
                         // string. For example, 300 becomes "0000000100101100", so the LSB is 44
@@ -722,16 +724,16 @@ if (!Directory.Exists(cm.readRegistry("Path") + "\\DVR"))
 
         private void chkTXResistencia2_CheckedChanged(object sender, EventArgs e)
         {
-            if (chkTXResistencia2.Checked) dVetorTXG2[4] = 1;
-            if (!chkTXResistencia2.Checked) dVetorTXG2[4] = 0;
+            if (chkTXResistencia2.Checked) dVetorTXG2[3] = 1;
+            if (!chkTXResistencia2.Checked) dVetorTXG2[3] = 0;
 
             doFieldTransmission();
         }
 
         private void chkTXResistencia3_CheckedChanged(object sender, EventArgs e)
         {
-            if (chkTXResistencia3.Checked) dVetorTXG2[5] = 1;
-            if (!chkTXResistencia3.Checked) dVetorTXG2[5] = 0;
+            if (chkTXResistencia3.Checked) dVetorTXG2[4] = 1;
+            if (!chkTXResistencia3.Checked) dVetorTXG2[4] = 0;
 
             doFieldTransmission();
         }
@@ -746,16 +748,16 @@ if (!Directory.Exists(cm.readRegistry("Path") + "\\DVR"))
 
         private void chkTXCorrente2_CheckedChanged(object sender, EventArgs e)
         {
-            if (chkTXCorrente2.Checked) dVetorTXG2[6] = 1;
-            if (!chkTXCorrente2.Checked) dVetorTXG2[6] = 0;
+            if (chkTXCorrente2.Checked) dVetorTXG2[5] = 1;
+            if (!chkTXCorrente2.Checked) dVetorTXG2[5] = 0;
 
             doFieldTransmission();
         }
 
         private void chkTXCorrente3_CheckedChanged(object sender, EventArgs e)
         {
-            if (chkTXCorrente3.Checked) dVetorTXG2[7] = 1;
-            if (!chkTXCorrente3.Checked) dVetorTXG2[7] = 0;
+            if (chkTXCorrente3.Checked) dVetorTXG2[6] = 1;
+            if (!chkTXCorrente3.Checked) dVetorTXG2[6] = 0;
 
             doFieldTransmission();
         }
@@ -770,16 +772,16 @@ if (!Directory.Exists(cm.readRegistry("Path") + "\\DVR"))
 
         private void chkTXTensao2_CheckedChanged(object sender, EventArgs e)
         {
-            if (chkTXTensao2.Checked) dVetorTXG2[8] = 1;
-            if (!chkTXTensao2.Checked) dVetorTXG2[8] = 0;
+            if (chkTXTensao2.Checked) dVetorTXG2[7] = 1;
+            if (!chkTXTensao2.Checked) dVetorTXG2[7] = 0;
 
             doFieldTransmission();
         }
 
         private void chkTXTensao3_CheckedChanged(object sender, EventArgs e)
         {
-            if (chkTXTensao3.Checked) dVetorTXG2[9] = 1;
-            if (!chkTXTensao3.Checked) dVetorTXG2[9] = 0;
+            if (chkTXTensao3.Checked) dVetorTXG2[8] = 1;
+            if (!chkTXTensao3.Checked) dVetorTXG2[8] = 0;
 
             doFieldTransmission();
         }

@@ -108,7 +108,7 @@ class Device:
         self.cfg = {(row, c): base + c for row, base in CURRENT_BASE.items() for c in range(5)}
         self.usb_before = 0
         if model == 15:   # ranges from makeCheckingThePackage (FormAppLorleTecSettings2.6.cs)
-            self.cfg.update({(7, 0): 120, (8, 0): 1012, (9, 0): 995})  # 50..200 raw, 500..2000
+            self.cfg.update({(7, 0): 1200, (8, 0): 1012, (9, 0): 995})  # 50.0..200.0 in tenths, 500..2000
             for c in range(5):
                 self.cfg[(11, c)] = 150 + 2 * c                       # AD minimum 0..10000
                 self.cfg[(12, c)] = (16000, 15900, 8000, 7990, 7980)[c]  # 6538..16200, 1550..8191

@@ -43,7 +43,6 @@ namespace appLorleTecSettings.Tests
                 btnPage02.Raise("MouseDown");
                 Assert.False(frm.Get<Form>("frmSpecification").Visible);
                 Assert.Empty(dialogs.Shown);
-                frm.Close();
             }
         }
     }

@@ -23,7 +23,6 @@ namespace appLorleTecSettings.Tests
                 Assert.Contains("A transmissão foi enviada com sucesso!", dialogs.All);
                 Assert.Equal(3000000001, frm.Get<long>("iNumeroSerie"));
                 Assert.False(frm.Get<Button>("btnTXSerialNumber").Enabled);
-                frm.Close();
 
                 // A próxima saudação traz o que o equipamento guardou: a data e os dígitos do
                 // número que o layout antigo envia (sem os 4 primeiros).
@@ -45,7 +44,6 @@ namespace appLorleTecSettings.Tests
 
                 Assert.Contains(ClassLanguages.RetornaMensagem("TransmissaoSucesso"), dialogs.All);
                 Assert.Equal("1.35", frm.Get<Label>("lblVersaoHardware").Text);
-                frm.Close();
                 Assert.Equal("1.35", Program.ConectaEquipamento(new[] { device.Port }).SVersaoHardware);
             }
         }
@@ -60,9 +58,8 @@ namespace appLorleTecSettings.Tests
                 frm.Get<Button>("btnFirmwareUpdate").PerformClick();
 
                 Assert.Single(dialogs.Shown);   // só a pergunta de confirmação
-                Assert.Contains("<- cmd 100", device.Log);
+                Assert.True(device.Saw("<- cmd 100"));
                 Assert.Equal(100, frm.Get<ClassModule>("cm").IComando);
-                frm.Close();
             }
         }
 
@@ -83,7 +80,6 @@ namespace appLorleTecSettings.Tests
                 Assert.Equal("1.20", frm.Get<Label>("lblVersaoHardware").Text);
                 Assert.Equal(150123, frm.Get<long>("iNumeroSerie"));
                 Assert.True(frm.Get<Button>("btnTXSerialNumber").Enabled);
-                frm.Close();
             }
         }
 
@@ -100,7 +96,6 @@ namespace appLorleTecSettings.Tests
                     calc = Process.GetProcesses().Where(p => p.ProcessName.EndsWith("xcalc")).ToArray();
                 Assert.NotEmpty(calc);
                 foreach (Process p in calc) p.Kill();
-                frm.Close();
             }
         }
     }

@@ -33,7 +33,6 @@ namespace appLorleTecSettings.Tests
                 frm.Get<ToolStripButton>("btnReceiveConfiguration").PerformClick();
                 Assert.Equal(195, nud.Value);
                 Assert.Empty(dialogs.Shown);
-                frm.Close();
             }
         }
 

@@ -14,12 +14,19 @@ namespace appLorleTecSettings.Tests
     sealed class Device : IDisposable
     {
         public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-        public readonly string Port = Path.Combine(Path.GetTempPath(), "lorle-tty-" + Guid.NewGuid().ToString("N"));
+        // Um nome que SerialPort.GetPortNames lista, como a porta do equipamento real (o timer dos
+        // autotestes confere a porta nessa lista).
+        public readonly string Port = "/dev/ttyUSB" + new Random().Next(10, 100);
         readonly Process process;
         readonly System.Text.StringBuilder log = new System.Text.StringBuilder();
 
-        /// <summary>O que o substituto registrou: uma linha por quadro recebido ("&lt;- cmd N ...").</summary>
-        public string Log { get { lock (log) return log.ToString(); } }
+        /// <summary>Se o substituto registrou o texto (uma linha por quadro recebido: "&lt;- cmd N ...").</summary>
+        public bool Saw(string sText)
+        {
+            for (int i = 0; i < 40; i++, System.Threading.Thread.Sleep(50))
+                lock (log) if (log.ToString().Contains(sText)) return true;
+            return false;
+        }
 
         public Device(int iModel, string sOptions = "")
         {
@@ -76,7 +83,12 @@ namespace appLorleTecSettings.Tests
 
         public string All => string.Join(" | ", Shown);
 
-        public void Dispose() => timer.Dispose();
+        /// <summary>Fecha o que o teste abriu (formulários e seus timers), passe ele ou não.</summary>
+        public void Dispose()
+        {
+            timer.Dispose();
+            foreach (Form f in new List<Form>(Application.OpenForms.Cast())) f.Dispose();
+        }
     }
 
     static class Extensions
