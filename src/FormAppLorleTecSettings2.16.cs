@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -35,8 +36,65 @@ namespace appLorleTecSettings
         {
         }
 
+        /// <summary>
+        /// Envia os dígitos de opção escolhidos na página do código do produto (comando
+        /// CMDCodigoProduto: id do equipamento e as 14 opções na ordem de iArrayOpcoes) e, quando o
+        /// equipamento confirma, passa a usá-los no formulário.
+        /// </summary>
         private void btnTXProductCode_Click(object sender, EventArgs e)
         {
+            int[] iOpcoes = (int[])iArrayOpcoes.Clone();
+            doProductCodeLabels().SelectMany(lbl => lbl == lblProductCodeMRE_A || lbl == lblProductCodeRTU_D
+                ? lbl.Text.Select(c => Convert.ToInt32(c.ToString(), 16)) : new[] { Convert.ToInt32(lbl.Text) }).ToArray().CopyTo(iOpcoes, 0);
+            List<string> lstData = new List<string> { cm.TheByte(iEquipamento.ToString()) };
+            lstData.AddRange(iOpcoes.Select(i => cm.TheByte(i.ToString())));
+            if (cm.MakeTX_Generic_OnePackageAtATime(sPort, sp.BaudRate, iTimeOut, iModoTransmissao, lstData, CMDCodigoProduto) == 1 && cm.IComando == CMDCodigoProduto)
+            {
+                iOpcoes.CopyTo(iArrayOpcoes, 0);
+                lblCodigoProduto.Text = string.Concat(doProductCodeLabels().OrderBy(lbl => lbl.Name).Select(lbl => lbl.Text));
+                cm.spSucess.Play();
+                sMsg = ClassLanguages.RetornaMensagem("TransmissaoSucesso");
+                MessageBox.Show("     " + sMsg, ClassLanguages.RetornaMensagem("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            else
+            {
+                sMsg = ClassLanguages.RetornaMensagem("NenhumSucesso");
+                MessageBox.Show("     " + sMsg, ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+        }
+
+        /// <summary>
+        /// Rótulos do código do produto do modelo na ordem de iArrayOpcoes, a mesma em que o Load
+        /// (CW00, CW01...) e o makeCheckingThePackage os leem; lblProductCodeMRE_A e
+        /// lblProductCodeRTU_D valem um dígito por caractere.
+        /// </summary>
+        private Label[] doProductCodeLabels()
+        {
+            switch (iEquipamento)
+            {
+                case 11: case 12: case 14: case 15: case 16: case 17: case 18: case 19:
+                    return new[] { lblProductCodeMTTP_A, lblProductCodeMTTP_B, lblProductCodeMTTP_C, lblProductCodeMTTP_D, lblProductCodeMTTP_E };
+                case 41: case 42: case 43: case 44: return new[] { lblProductCodeMTP_A };
+                case 51: case 52: return new[] { lblProductCodeMNO_A };
+                case 61: case 62:
+                    return new[] { lblProductCodeMNT_A, lblProductCodeMNT_B, lblProductCodeMNT_C, lblProductCodeMNT_D, lblProductCodeMNT_E };
+                case 71: case 81: case 83: case 84:
+                    return new[] { lblProductCodeTIIE_C, lblProductCodeTIIE_A, lblProductCodeTIIE_B, lblProductCodeTIIE_D, lblProductCodeTIIE_E };
+                case 72: case 73: return new[] { lblProductCodeIPTE_A, lblProductCodeIPTE_B, lblProductCodeIPTE_C };
+                case 92: case 93: return new[] { lblProductCodeMNU_A, lblProductCodeMNU_B, lblProductCodeMNU_C, lblProductCodeMNU_D };
+                case 100: case 101: case 102: case 103:
+                    return new[] { lblProductCodeDVR_E, lblProductCodeDVR_D, lblProductCodeDVR_B, lblProductCodeDVR_F, lblProductCodeDVR_H, lblProductCodeDVR_C, lblProductCodeDVR_A, lblProductCodeDVR_G };
+                case 110: case 111: return new[] { lblProductCodeIPTP_A };
+                case 120: case 121: case 122:
+                    return new[] { lblProductCodeEP_A, lblProductCodeEP_B, lblProductCodeEP_C, lblProductCodeEP_D, lblProductCodeEP_E, lblProductCodeEP_F, lblProductCodeEP_G };
+                case 151:
+                    return new[] { lblProductCodeMRE_A, lblProductCodeMRE_B, lblProductCodeMRE_C, lblProductCodeMRE_D, lblProductCodeMRE_E, lblProductCodeMRE_F, lblProductCodeMRE_G };
+                case 152: case 153: return new[] { lblProductCodeRTU_A, lblProductCodeRTU_B, lblProductCodeRTU_C, lblProductCodeRTU_D };
+                case 170: return new[] { lblProductCodeRTULite_A, lblProductCodeRTULite_C, lblProductCodeRTULite_B };
+                case 180: case 181:
+                    return new[] { lblProductCodeEPU_A, lblProductCodeEPU_B, lblProductCodeEPU_C, lblProductCodeEPU_D, lblProductCodeEPU_E, lblProductCodeEPU_F, lblProductCodeEPU_G };
+            }
+            return new Label[0];
         }
 
         /// <summary>

@@ -56,19 +56,19 @@ namespace appLorleTecSettings
                 case 85:
                     cmbA.SelectedIndex = 8;
                     cmbT.SelectedIndex = 4;
-                    lblProductCodeMRE_A.Text = lblProductCodeMRE_A.Text.Substring(0, 1) + "S" + lblProductCodeMRE_A.Text.Substring(2, 6);
+                    lblProductCodeMRE_A.Text = lblProductCodeMRE_A.Text.Substring(0, 4) + "S" + lblProductCodeMRE_A.Text.Substring(5, 3);
                     break;
 
                 case 86:
                     cmbA.SelectedIndex = 8;
                     cmbT.SelectedIndex = 5;
-                    lblProductCodeMRE_A.Text = lblProductCodeMRE_A.Text.Substring(0, 1) + "J" + lblProductCodeMRE_A.Text.Substring(2, 6);
+                    lblProductCodeMRE_A.Text = lblProductCodeMRE_A.Text.Substring(0, 5) + "R" + lblProductCodeMRE_A.Text.Substring(6, 2);
                     break;
 
                 case 87:
                     cmbA.SelectedIndex = 8;
                     cmbT.SelectedIndex = 6;
-                    lblProductCodeMRE_A.Text = lblProductCodeMRE_A.Text.Substring(0, 1) + "J" + lblProductCodeMRE_A.Text.Substring(2, 6);
+                    lblProductCodeMRE_A.Text = lblProductCodeMRE_A.Text.Substring(0, 6) + "E" + lblProductCodeMRE_A.Text.Substring(7, 1);
                     break;
             }
         }
