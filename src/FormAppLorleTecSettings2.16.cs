@@ -10,30 +10,66 @@ namespace appLorleTecSettings
     public partial class FormAppLorleTecSettings2 : Form
     {
         /// <summary>
-        /// Pede a configuração do equipamento (comando 102) e mostra a resposta nas páginas. Uma
-        /// porta que não abre conta como equipamento que não responde.
+        /// Envia um pedido ao equipamento (DetectaIDProduto) e lê a resposta inteira (iBytes). Uma
+        /// porta que não abre dá uma resposta vazia, como um equipamento que não responde.
         /// </summary>
-        private void btnReceiveConfiguration_Click(object sender, EventArgs e)
+        private byte[] doRequest(int iCommand)
         {
             iBytes = 0;
             try
             {
-                cm.DetectaIDProduto(sp, iTimeOut, 102, iModoTransmissao);
+                cm.DetectaIDProduto(sp, iTimeOut, iCommand, iModoTransmissao);
                 iBytes = sp.BytesToRead;
             }
             catch (IOException) { }
             byte[] buffer = new byte[iBytes];
             if (iBytes != 0) sp.Read(buffer, 0, iBytes);
             if (sp.IsOpen) sp.Close();
-            makeCheckingThePackage(buffer, iBytes);
+            return buffer;
         }
 
+        /// <summary>
+        /// Pede a configuração do equipamento (comando 102) e mostra a resposta nas páginas.
+        /// </summary>
+        private void btnReceiveConfiguration_Click(object sender, EventArgs e)
+        {
+            makeCheckingThePackage(doRequest(102), iBytes);
+        }
+
+        /// <summary>
+        /// Lê os registros de status do equipamento (comando 104) e monta em txtResult o relatório
+        /// do modelo, com os campos de identificação do painel (data de calibração, firmware,
+        /// hardware, número de série e código do produto, nas posições 5 a 9).
+        /// </summary>
         private void btnStatusRun_Click(object sender, EventArgs e)
         {
+            if (cm.VerificaPacote(doRequest(104), 210, iBytes) != 1 || cm.IComando != 104)
+            {
+                sMsg = "     " + mTR("EquipamentoNaoEstaRespondendo") + "\n\n" + "     " + mTR("TenteNovamente");
+                MessageBox.Show(sMsg, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            txtResult.Text = cs.makeStatusRun(cm.SBufferIn, iEquipamento, iArrayOpcoes, new[] { "", "", "", "", "",
+                lblDataCalibragem.Text, lblVersaoFirmware.Text, lblVersaoHardware.Text, lblNumeroSerie.Text, lblCodigoProduto.Text });
+            if (cs.iResultType != 1)
+            {
+                MessageBox.Show("     " + cs.sMsg, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            btnStatusTReset.Enabled = true;
+            btnStatusFSave.Enabled = true;
         }
 
+        /// <summary>
+        /// Zera os registros de status do equipamento (comando 106) e diz se ele confirmou.
+        /// </summary>
         private void btnStatusTReset_Click(object sender, EventArgs e)
         {
+            int iRc = 0;
+            try { iRc = cs.makeStatusTReset(iTimeOut, sp); }
+            catch (IOException) { }
+            sMsg = mTR(iRc == 1 ? "TransmissaoSucesso" : "NenhumSucesso");
+            MessageBox.Show("     " + sMsg, mTR(iRc == 1 ? "Informacao" : "Atencao"), MessageBoxButtons.OK, iRc == 1 ? MessageBoxIcon.Asterisk : MessageBoxIcon.Exclamation);
         }
 
         /// <summary>

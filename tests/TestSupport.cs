@@ -61,6 +61,8 @@ namespace appLorleTecSettings.Tests
     sealed class Dialogs : IDisposable
     {
         public readonly List<string> Shown = new List<string>();
+        /// <summary>Nome que se dá numa caixa de salvar arquivo.</summary>
+        public string SaveAs;
         readonly Timer timer = new Timer { Interval = 50 };
 
         public Dialogs()
@@ -72,6 +74,14 @@ namespace appLorleTecSettings.Tests
             {
                 foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
                 {
+                    if (f.GetType().Name == "DialogForm" && f.Visible && SaveAs != null)
+                    {
+                        // Caixa de salvar arquivo: escreve o nome e clica em Salvar.
+                        object fd = f.Get<object>("owner");
+                        fd.Get<ComboBox>("fileNameComboBox").Text = SaveAs;
+                        fd.Get<Button>("openSaveButton").PerformClick();
+                        continue;
+                    }
                     if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
                     string sText = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
                     Shown.Add(f.Text.Trim() + ": " + sText.Trim());
@@ -99,8 +109,14 @@ namespace appLorleTecSettings.Tests
         }
 
         /// <summary>Campo privado do formulário (controles, estado).</summary>
-        public static T Get<T>(this object o, string sName) =>
-            (T)o.GetType().GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        public static T Get<T>(this object o, string sName)
+        {
+            for (Type t = o.GetType(); ; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (fi != null) return (T)fi.GetValue(o);
+            }
+        }
 
         /// <summary>Dispara um evento do controle (Click, MouseDown, MouseEnter...) como o operador.</summary>
         public static void Raise(this Control c, string sEvent, EventArgs e = null) =>
