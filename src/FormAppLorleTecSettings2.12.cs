@@ -99,10 +99,11 @@ namespace appLorleTecSettings
             // read below count as passed.
             for (int i = 0; i < bVerifyTests.Length; i++)                                                          // Do the cleaning of the 'bool'.
                 bVerifyTests[i] = false;
-            // This fills iCmd and iStt, which every check below reads. It must run before them.
+            // This fills iStt and the test-8 result (cm.ITestRBM08Cmd, 0 = OK, as
+            // makeCheckingThePackage counts it), which the checks below read. It must run before them.
             btnReceiveConfiguration_Click(sender, e);                                                              // Send command of configuration.
             //-------------------------------------------------------------------------------------------------------------------
-            if (iCmd[7] == 1)
+            if (cm.ITestRBM08Cmd == 0)
             {
                 btnRun08.Text = "Executado";
                 btnRun08.BackColor = Color.Green;
@@ -429,7 +430,7 @@ namespace appLorleTecSettings
                                     bButtonAccess[4] = false;
                                 }
                                 else
-                                    makeButtonTestRBM_RIN(rdbTest05Fire, 0);
+                                    makeButtonTestRBM_RIN(rdbTest05NoFire, 0);
                             }
                         }
                         // The LED button flag is always cleared, so one press gives one attempt,
@@ -459,7 +460,7 @@ namespace appLorleTecSettings
                                     bButtonAccess[5] = false;
                                 }
                                 else
-                                    makeButtonTestRBM_RIN(rdbTest06Fire, 0);
+                                    makeButtonTestRBM_RIN(rdbTest06NoFire, 0);
                             }
                         }
                         bButtonLED1 = false;
@@ -487,7 +488,7 @@ namespace appLorleTecSettings
                                     bButtonAccess[6] = false;
                                 }
                                 else
-                                    makeButtonTestRBM_RIN(rdbTest07Fire, 0);
+                                    makeButtonTestRBM_RIN(rdbTest07NoFire, 0);
                             }
                         }   // End of 'if (bTestAnswer)'.
                         bButtonLED2 = false;
