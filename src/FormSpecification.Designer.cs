@@ -294,12 +294,12 @@ namespace appLorleTecSettings {
                 iArrayOpcoes[6] = Convert.ToInt16(lblProductCodeEP_G.Text);
             }
             DialogResult = DialogResult.OK;
-            Close();
+            Hide();
         }
 
         private void btnCancel_Click(object sender, EventArgs e) {
             DialogResult = DialogResult.Cancel;
-            Close();
+            Hide();
         }
 
         #endregion FormSpecification

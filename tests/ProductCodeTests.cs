@@ -87,6 +87,11 @@ namespace appLorleTecSettings.Tests
 
                 Assert.Equal(iExpected, frm.IArrayOpcoes.Take(5));
                 Assert.False(frmSpecification.Visible);
+
+                // A página 11 mostra a especificação de novo.
+                frm.Get<Button>("btnPage02").Raise("MouseDown");
+                frm.Get<Button>("btnPage11").Raise("MouseDown");
+                Assert.True(frmSpecification.Visible);
             }
         }
     }
