@@ -1728,10 +1728,8 @@ namespace appLorleTecSettings
 
                             iBinary = Convert.ToString(Convert.ToInt32(sData[30]), 2).PadLeft(16, '0');
 
-                            // Failure text is shown only when bit 1 of sData[30] is set and
-                            // iDecimal equals 2 at this point. After the mapping above, iDecimal
-                            // holds the selector plus 10 or -1, not the raw selector.
-                            if ((iBinary.Substring(14, 1) == "1") && (iDecimal == 2))
+                            // Failure text is shown when bit 1 of sData[30] is set.
+                            if (iBinary.Substring(14, 1) == "1")
                             {
                                 iOutputData += mTR("FalhaSensor");
                             }
@@ -2714,9 +2712,10 @@ namespace appLorleTecSettings
 
                         sDaysOfLife = string.Empty;
 
-                        // Same life formula as in model 17. It reads sData[2], sData[3] and
-                        // sData[4] with the percentages in sAnotherFields[2..4].
-                        dOilLifeSpent = Convert.ToDouble(Math.Pow(10, ((dAgingClassCB / ((((Convert.ToDouble(sData[2])) - 1000) / 10) + 273)) + dAgingClassCP)));
+                        // Same life formula as in model 17. It reads the winding registers
+                        // sData[4], sData[5] and sData[6] with the percentages in
+                        // sAnotherFields[2..4].
+                        dOilLifeSpent = Convert.ToDouble(Math.Pow(10, ((dAgingClassCB / ((((Convert.ToDouble(sData[4])) - 1000) / 10) + 273)) + dAgingClassCP)));
 
                         dOilLifeAvailable = (dOilLifeSpent * Convert.ToDouble(sAnotherFields[2])) / 100;
 
@@ -2724,7 +2723,7 @@ namespace appLorleTecSettings
 
                         dDaysToOilLife = dOilLifeBreached / 24;
 
-                        dWinding1LifeSpent = Convert.ToDouble(Math.Pow(10, ((dAgingClassCB / ((((Convert.ToDouble(sData[3])) - 1000) / 10) + 273)) + dAgingClassCP)));
+                        dWinding1LifeSpent = Convert.ToDouble(Math.Pow(10, ((dAgingClassCB / ((((Convert.ToDouble(sData[5])) - 1000) / 10) + 273)) + dAgingClassCP)));
 
                         dWinding1LifeAvailable = (dWinding1LifeSpent * Convert.ToDouble(sAnotherFields[3])) / 100;
 
@@ -2732,7 +2731,7 @@ namespace appLorleTecSettings
 
                         dDaysToWinding1Life = dWinding1LifeBreached / 24;
 
-                        dWinding2LifeSpent = Convert.ToDouble(Math.Pow(10, ((dAgingClassCB / ((((Convert.ToDouble(sData[4])) - 1000) / 10) + 273)) + dAgingClassCP)));
+                        dWinding2LifeSpent = Convert.ToDouble(Math.Pow(10, ((dAgingClassCB / ((((Convert.ToDouble(sData[6])) - 1000) / 10) + 273)) + dAgingClassCP)));
 
                         dWinding2LifeAvailable = (dWinding2LifeSpent * Convert.ToDouble(sAnotherFields[4])) / 100;
 
@@ -3973,8 +3972,8 @@ namespace appLorleTecSettings
                     #endregion
                     #region 62
                     // In model 62 each value pair is stored low byte first: the higher index is
-                    // used as the high byte. Each byte goes through "X" with no fixed width before
-                    // parsing.
+                    // used as the high byte. Each byte goes through "X2", giving two hex digits,
+                    // before parsing.
                     case 62:
 
                         #region Variables
@@ -4015,15 +4014,15 @@ namespace appLorleTecSettings
 
                         // Mask assignments: pair 19-20 holds the alarms, 21-22 the countdowns,
                         // 23-24 the trips, 25-26 cooling and 27-28 read failures.
-                        iBinary4 = (Convert.ToString(Convert.ToInt32(Convert.ToInt32(sData[20]).ToString("X") + Convert.ToInt32(sData[19]).ToString("X"), 16), 2)).PadLeft(16, '0');
+                        iBinary4 = (Convert.ToString(Convert.ToInt32(Convert.ToInt32(sData[20]).ToString("X2") + Convert.ToInt32(sData[19]).ToString("X2"), 16), 2)).PadLeft(16, '0');
 
-                        iBinary3 = (Convert.ToString(Convert.ToInt32(Convert.ToInt32(sData[22]).ToString("X") + Convert.ToInt32(sData[21]).ToString("X"), 16), 2)).PadLeft(16, '0');
+                        iBinary3 = (Convert.ToString(Convert.ToInt32(Convert.ToInt32(sData[22]).ToString("X2") + Convert.ToInt32(sData[21]).ToString("X2"), 16), 2)).PadLeft(16, '0');
 
-                        iBinary5 = (Convert.ToString(Convert.ToInt32(Convert.ToInt32(sData[24]).ToString("X") + Convert.ToInt32(sData[23]).ToString("X"), 16), 2)).PadLeft(16, '0');
+                        iBinary5 = (Convert.ToString(Convert.ToInt32(Convert.ToInt32(sData[24]).ToString("X2") + Convert.ToInt32(sData[23]).ToString("X2"), 16), 2)).PadLeft(16, '0');
 
-                        iBinary2 = (Convert.ToString(Convert.ToInt32(Convert.ToInt32(sData[26]).ToString("X") + Convert.ToInt32(sData[25]).ToString("X"), 16), 2)).PadLeft(16, '0');
+                        iBinary2 = (Convert.ToString(Convert.ToInt32(Convert.ToInt32(sData[26]).ToString("X2") + Convert.ToInt32(sData[25]).ToString("X2"), 16), 2)).PadLeft(16, '0');
 
-                        iBinary = (Convert.ToString(Convert.ToInt32(Convert.ToInt32(sData[28]).ToString("X") + Convert.ToInt32(sData[27]).ToString("X"), 16), 2)).PadLeft(16, '0');
+                        iBinary = (Convert.ToString(Convert.ToInt32(Convert.ToInt32(sData[28]).ToString("X2") + Convert.ToInt32(sData[27]).ToString("X2"), 16), 2)).PadLeft(16, '0');
 
                         #region Text ------------------------------------------------------------------------------------
 
@@ -4047,7 +4046,7 @@ namespace appLorleTecSettings
                             }
                             else
                             {
-                                dSensor1 = (Convert.ToInt32(Convert.ToInt32(sData[8]).ToString("X") + Convert.ToInt32(sData[7]).ToString("X"), 16) - 1000) / 10d;
+                                dSensor1 = (Convert.ToInt32(Convert.ToInt32(sData[8]).ToString("X2") + Convert.ToInt32(sData[7]).ToString("X2"), 16) - 1000) / 10d;
 
                                 // "N2" uses the current culture's separators and two decimals.
                                 // PadLeft(7) right-aligns values up to 7 characters, such as "
@@ -4071,7 +4070,7 @@ namespace appLorleTecSettings
                             }
                             else
                             {
-                                dSensor2 = (Convert.ToInt32(Convert.ToInt32(sData[10]).ToString("X") + Convert.ToInt32(sData[9]).ToString("X"), 16) - 1000) / 10d;
+                                dSensor2 = (Convert.ToInt32(Convert.ToInt32(sData[10]).ToString("X2") + Convert.ToInt32(sData[9]).ToString("X2"), 16) - 1000) / 10d;
 
                                 iOutputData += (dSensor2).ToString("N2").PadLeft(7, ' ') + " °C" + Environment.NewLine;
                             }
@@ -4092,7 +4091,7 @@ namespace appLorleTecSettings
                             }
                             else
                             {
-                                dSensor3 = (Convert.ToInt32(Convert.ToInt32(sData[12]).ToString("X") + Convert.ToInt32(sData[11]).ToString("X"), 16) - 1000) / 10d;
+                                dSensor3 = (Convert.ToInt32(Convert.ToInt32(sData[12]).ToString("X2") + Convert.ToInt32(sData[11]).ToString("X2"), 16) - 1000) / 10d;
 
                                 iOutputData += (dSensor3).ToString("N2").PadLeft(7, ' ') + " °C" + Environment.NewLine;
                             }
@@ -4104,29 +4103,29 @@ namespace appLorleTecSettings
                         // Minimum temperatures come from pairs 29-30, 31-32 and 33-34, and maxima
                         // from pairs 13-14, 15-16 and 17-18. They are printed for all three
                         // sensors whether or not a sensor is enabled.
-                        dSensorTemp = (Convert.ToInt32(Convert.ToInt32(sData[30]).ToString("X") + Convert.ToInt32(sData[29]).ToString("X"), 16) - 1000) / 10d;
+                        dSensorTemp = (Convert.ToInt32(Convert.ToInt32(sData[30]).ToString("X2") + Convert.ToInt32(sData[29]).ToString("X2"), 16) - 1000) / 10d;
 
                         iOutputData += ("- " + mTR("TemperaturaMinimaAtingida") + " - " + mTR("Sensor") + " 1 ").PadRight(60, '.') + ": " + dSensorTemp.ToString("N2").PadLeft(7, ' ') + " °C" + Environment.NewLine;
 
-                        dSensorTemp = (Convert.ToInt32(Convert.ToInt32(sData[32]).ToString("X") + Convert.ToInt32(sData[31]).ToString("X"), 16) - 1000) / 10d;
+                        dSensorTemp = (Convert.ToInt32(Convert.ToInt32(sData[32]).ToString("X2") + Convert.ToInt32(sData[31]).ToString("X2"), 16) - 1000) / 10d;
 
                         iOutputData += ("- " + mTR("TemperaturaMinimaAtingida") + " - " + mTR("Sensor") + " 2 ").PadRight(60, '.') + ": " + dSensorTemp.ToString("N2").PadLeft(7, ' ') + " °C" + Environment.NewLine;
 
-                        dSensorTemp = (Convert.ToInt32(Convert.ToInt32(sData[34]).ToString("X") + Convert.ToInt32(sData[33]).ToString("X"), 16) - 1000) / 10d;
+                        dSensorTemp = (Convert.ToInt32(Convert.ToInt32(sData[34]).ToString("X2") + Convert.ToInt32(sData[33]).ToString("X2"), 16) - 1000) / 10d;
 
                         iOutputData += ("- " + mTR("TemperaturaMinimaAtingida") + " - " + mTR("Sensor") + " 3 ").PadRight(60, '.') + ": " + dSensorTemp.ToString("N2").PadLeft(7, ' ') + " °C" + Environment.NewLine;
 
                         iOutputData += Environment.NewLine;
 
-                        dSensorTemp = (Convert.ToInt32(Convert.ToInt32(sData[14]).ToString("X") + Convert.ToInt32(sData[13]).ToString("X"), 16) - 1000) / 10d;
+                        dSensorTemp = (Convert.ToInt32(Convert.ToInt32(sData[14]).ToString("X2") + Convert.ToInt32(sData[13]).ToString("X2"), 16) - 1000) / 10d;
 
                         iOutputData += ("- " + mTR("TemperaturaMaximaAtingida") + " - " + mTR("Sensor") + " 1 ").PadRight(60, '.') + ": " + dSensorTemp.ToString("N2").PadLeft(7, ' ') + " °C" + Environment.NewLine;
 
-                        dSensorTemp = (Convert.ToInt32(Convert.ToInt32(sData[16]).ToString("X") + Convert.ToInt32(sData[15]).ToString("X"), 16) - 1000) / 10d;
+                        dSensorTemp = (Convert.ToInt32(Convert.ToInt32(sData[16]).ToString("X2") + Convert.ToInt32(sData[15]).ToString("X2"), 16) - 1000) / 10d;
 
                         iOutputData += ("- " + mTR("TemperaturaMaximaAtingida") + " - " + mTR("Sensor") + " 2 ").PadRight(60, '.') + ": " + dSensorTemp.ToString("N2").PadLeft(7, ' ') + " °C" + Environment.NewLine;
 
-                        dSensorTemp = (Convert.ToInt32(Convert.ToInt32(sData[18]).ToString("X") + Convert.ToInt32(sData[17]).ToString("X"), 16) - 1000) / 10d;
+                        dSensorTemp = (Convert.ToInt32(Convert.ToInt32(sData[18]).ToString("X2") + Convert.ToInt32(sData[17]).ToString("X2"), 16) - 1000) / 10d;
 
                         iOutputData += ("- " + mTR("TemperaturaMaximaAtingida") + " - " + mTR("Sensor") + " 3 ").PadRight(60, '.') + ": " + dSensorTemp.ToString("N2").PadLeft(7, ' ') + " °C" + Environment.NewLine;
 
