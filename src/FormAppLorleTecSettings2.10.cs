@@ -304,11 +304,11 @@ namespace appLorleTecSettings{
                 // unless filled below.
                 string sMRE = "", sKeypad = "", sConInput = "", sStatus = "", sTTL = "", sControl = "", sComK = "", sPfLBUZ = "";
                 // The first 17 characters of a name are read here. This prefix also matches
-                // "cmbProductCodeRTULite_D1". So lblProductCodeRTU_D must hold at least 8
-                // characters whenever any list whose name starts with it fires; otherwise
+                // "cmbProductCodeRTULite_D1", so RTULite names are excluded. lblProductCodeRTU_D
+                // must hold at least 8 characters whenever an RTU list fires; otherwise
                 // Substring throws. The current parts are read back from the label, so only the
                 // part for the changed list is replaced.
-                if (((ComboBox)sender).Name.ToString().Substring(0, 17) == "cmbProductCodeRTU"){
+                if (((ComboBox)sender).Name.ToString().Substring(0, 17) == "cmbProductCodeRTU" && !((ComboBox)sender).Name.ToString().StartsWith("cmbProductCodeRTULite")){
                     sMRE = lblProductCodeRTU_D.Text.Substring(0, 1);
                     sKeypad = lblProductCodeRTU_D.Text.Substring(1, 1);
                     sConInput = lblProductCodeRTU_D.Text.Substring(2, 1);
@@ -362,7 +362,7 @@ namespace appLorleTecSettings{
                 }
                 // Reassembles the eight RTU parts in the same order they were read out above.
                 // Reordering either side moves parts into the wrong positions.
-                if (((ComboBox)sender).Name.ToString().Substring(0, 17) == "cmbProductCodeRTU"){
+                if (((ComboBox)sender).Name.ToString().Substring(0, 17) == "cmbProductCodeRTU" && !((ComboBox)sender).Name.ToString().StartsWith("cmbProductCodeRTULite")){
                     lblProductCodeRTU_D.Text = sMRE + sKeypad + sConInput + sStatus;
                     lblProductCodeRTU_D.Text = lblProductCodeRTU_D.Text + sTTL + sControl + sComK + sPfLBUZ;
                 }
