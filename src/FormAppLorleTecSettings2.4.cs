@@ -526,10 +526,8 @@ namespace appLorleTecSettings
                     listDadosBinario.Add(cm.TheByte("62"));
                     break;
                 case 71://TIIE10                                        
-                    // Case 71 sends the code "72", the same as case 72, unlike every other case,
-                    // which sends its own number. The device therefore sees this model under code
-                    // 72.
-                    listDadosBinario.Add(cm.TheByte("72"));
+                    // Case 71 sends its own code "71", like every other case.
+                    listDadosBinario.Add(cm.TheByte("71"));
                     break;
                 case 72://TIIE50                                        
                     listDadosBinario.Add(cm.TheByte("72"));
