@@ -150,10 +150,10 @@ namespace appLorleTecSettings
                     // Splits on both ',' and '.' because decimal.ToString follows the current
                     // culture's decimal separator.
                     String[] sVersions = nudHardwareVersion.Value.ToString().Split(new char[] { ',', '.' });
-                    int iHVMaior = Convert.ToInt16(sVersions[0]), iHVMenor = Convert.ToInt16(sVersions[1]);
+                    int iHVMaior = Convert.ToInt16(sVersions[0]), iHVMenor = sVersions.Length > 1 ? Convert.ToInt16(sVersions[1]) : 0;
 
                     String[] sSoftware = nudSoftwareVersion.Value.ToString().Split(new char[] { ',', '.' });
-                    int iSVMaior = Convert.ToInt16(sSoftware[0]), iSVMenor = Convert.ToInt16(sSoftware[1]);
+                    int iSVMaior = Convert.ToInt16(sSoftware[0]), iSVMenor = sSoftware.Length > 1 ? Convert.ToInt16(sSoftware[1]) : 0;
 
                     iVetor = new int[10];
                     iVetor[0] = 200;
@@ -429,8 +429,8 @@ namespace appLorleTecSettings
                                                     // 16-bit binary form. For example, 300 is
                                                     // 0000000100101100 in binary, so iMSB = 1 and iLSB =
                                                     // 44.
-                                                    iLSB = Convert.ToInt16(Convert.ToString(iConvertedVar, 2).PadLeft(16, '0').Substring(8, 8), 2);
-                                                    iMSB = Convert.ToInt16(Convert.ToString(iConvertedVar, 2).PadLeft(16, '0').Substring(0, 8), 2);
+                                                    iLSB = Convert.ToInt16(Convert.ToString((short)iConvertedVar, 2).PadLeft(16, '0').Substring(8, 8), 2);
+                                                    iMSB = Convert.ToInt16(Convert.ToString((short)iConvertedVar, 2).PadLeft(16, '0').Substring(0, 8), 2);
                                                     
                                                     int[] iVetor;
                                                     iVetor = new int[10];
