@@ -221,6 +221,56 @@ namespace appLorleTecSettings {
             rdbProductCodeMTTP_D2.Checked = true;
             rdbProductCodeMTTP_E2.Checked = true;
             rdbProductCodeIPTP_A2.Checked = true;
+
+            if (Array.Exists(iArrayOpcoes, i => i != 0)) {
+                if (iEquipamento == 14 || iEquipamento == 15) {
+                    doSelectOption(lblProductCodeMTTP_A, iArrayOpcoes[0], rdbProductCodeMTTP_A1, rdbProductCodeMTTP_A2, rdbProductCodeMTTP_A3);
+                    doSelectOption(lblProductCodeMTTP_B, iArrayOpcoes[1], rdbProductCodeMTTP_B1, rdbProductCodeMTTP_B2);
+                    doSelectOption(lblProductCodeMTTP_C, iArrayOpcoes[2], rdbProductCodeMTTP_C1, rdbProductCodeMTTP_C2, rdbProductCodeMTTP_C3, rdbProductCodeMTTP_C4);
+                    doSelectOption(lblProductCodeMTTP_D, iArrayOpcoes[3], rdbProductCodeMTTP_D1, rdbProductCodeMTTP_D2);
+                    doSelectOption(lblProductCodeMTTP_E, iArrayOpcoes[4], rdbProductCodeMTTP_E1, rdbProductCodeMTTP_E2);
+                }
+                if (iEquipamento == 41 || iEquipamento == 42 || iEquipamento == 43) {
+                    doSelectOption(lblProductCodeMTP_A, iArrayOpcoes[0], rdbProductCodeMTP_A1, rdbProductCodeMTP_A2, rdbProductCodeMTP_A3);
+                }
+                if (iEquipamento == 51) {
+                    doSelectOption(lblProductCodeMNO_A, iArrayOpcoes[0], rdbProductCodeMNO_A1, rdbProductCodeMNO_A2);
+                }
+                if (iEquipamento == 100) {
+                    doSelectOption(lblProductCodeDVR_A, iArrayOpcoes[0], rdbProductCodeDVR_A1, rdbProductCodeDVR_A2, rdbProductCodeDVR_A3);
+                    doSelectOption(lblProductCodeDVR_B, iArrayOpcoes[1], rdbProductCodeDVR_B1, rdbProductCodeDVR_B2, rdbProductCodeDVR_B3);
+                    doSelectOption(lblProductCodeDVR_C, iArrayOpcoes[2], rdbProductCodeDVR_C1, rdbProductCodeDVR_C2, rdbProductCodeDVR_C3, rdbProductCodeDVR_C4, rdbProductCodeDVR_C5, rdbProductCodeDVR_C6);
+                    doSelectOption(lblProductCodeDVR_D, iArrayOpcoes[3], rdbProductCodeDVR_D1, rdbProductCodeDVR_D2);
+                    doSelectOption(lblProductCodeDVR_E, iArrayOpcoes[4], rdbProductCodeDVR_E1, rdbProductCodeDVR_E2);
+                    doSelectOption(lblProductCodeDVR_F, iArrayOpcoes[5], rdbProductCodeDVR_F1, rdbProductCodeDVR_F2);
+                    doSelectOption(lblProductCodeDVR_G, iArrayOpcoes[6], rdbProductCodeDVR_G1, rdbProductCodeDVR_G2, rdbProductCodeDVR_G3, rdbProductCodeDVR_G4, rdbProductCodeDVR_G5);
+                    doSelectOption(lblProductCodeDVR_H, iArrayOpcoes[7], rdbProductCodeDVR_H1, rdbProductCodeDVR_H2);
+                }
+                if (iEquipamento == 110) {
+                    doSelectOption(lblProductCodeIPTP_A, iArrayOpcoes[0], rdbProductCodeIPTP_A1, rdbProductCodeIPTP_A2);
+                }
+                if (iEquipamento == 120) {
+                    doSelectOption(lblProductCodeEP_A, iArrayOpcoes[0], rdbProductCodeEP_A1, rdbProductCodeEP_A2, rdbProductCodeEP_A3, rdbProductCodeEP_A4, rdbProductCodeEP_A5);
+                    doSelectOption(lblProductCodeEP_B, iArrayOpcoes[1], rdbProductCodeEP_B1, rdbProductCodeEP_B2);
+                    doSelectOption(lblProductCodeEP_C, iArrayOpcoes[2], rdbProductCodeEP_C1, rdbProductCodeEP_C2, rdbProductCodeEP_C3, rdbProductCodeEP_C4);
+                    doSelectOption(lblProductCodeEP_D, iArrayOpcoes[3], rdbProductCodeEP_D1, rdbProductCodeEP_D2, rdbProductCodeEP_D3);
+                    doSelectOption(lblProductCodeEP_E, iArrayOpcoes[4], rdbProductCodeEP_E1, rdbProductCodeEP_E2);
+                    doSelectOption(lblProductCodeEP_F, iArrayOpcoes[5], rdbProductCodeEP_F1, rdbProductCodeEP_F2, rdbProductCodeEP_F3, rdbProductCodeEP_F4);
+                    doSelectOption(lblProductCodeEP_G, iArrayOpcoes[6], rdbProductCodeEP_G1, rdbProductCodeEP_G2, rdbProductCodeEP_G3);
+                }
+            }
+        }
+
+        private void doSelectOption(Label lbl, int iValue, params RadioButton[] rdbs) {
+            RadioButton rdbDefault = null;
+            foreach (RadioButton rdb in rdbs) {
+                if (rdb.Checked) rdbDefault = rdb;
+            }
+            foreach (RadioButton rdb in rdbs) {
+                rdb.Checked = true;
+                if (lbl.Text == iValue.ToString()) return;
+            }
+            if (rdbDefault != null) rdbDefault.Checked = true;
         }
 
         private void FormSpecification_Shown(object sender, EventArgs e) {
