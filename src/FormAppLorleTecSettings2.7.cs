@@ -143,8 +143,8 @@ if (!Directory.Exists(cm.readRegistry("Path") + "\\DVR"))
                         // Splits the value into low and high bytes using a 16-character binary
                         // string. For example, 300 becomes "0000000100101100", so the LSB is 44
                         // and the MSB is 1.
-                        iLSB = Convert.ToInt16(Convert.ToString(value, 2).PadLeft(16, '0').Substring(8, 8), 2);
-                        iMSB = Convert.ToInt16(Convert.ToString(value, 2).PadLeft(16, '0').Substring(0, 8), 2);
+                        iLSB = Convert.ToInt16(Convert.ToString((short)value, 2).PadLeft(16, '0').Substring(8, 8), 2);
+                        iMSB = Convert.ToInt16(Convert.ToString((short)value, 2).PadLeft(16, '0').Substring(0, 8), 2);
 
                         // The packet layout is 200, 103, 5, equipment, row, LSB, MSB, var, CRC,
                         // 128. The CRC covers the first 8 entries, and 128 ends the packet.
