@@ -5,7 +5,8 @@
 # self-tests (models 131/132/161/162), serial number, versions and product code.
 #
 # Start:  python3 stubs/device.py [--model N] [--link PATH] [--fail-test K]
-#   --model N      equipment id (default 15; layouts exist for 15, 100/102, 131/132/161/162, 151)
+#   --model N      equipment id (default 15; layouts exist for 15, 100/102, 131/132/161/162, 151;
+#                  110 and 152 (firmware 4.04) have own options and versions)
 #   --link PATH    symlink to the pty slave (default /dev/ttyUSB0, which Mono's GetPortNames lists)
 #   --fail-test K  test-bench models only: self-test K (1..8) never passes
 # Prints "READY <PATH>" when listening. Mono needs stubs/ptyfix.c to open a pty:
@@ -37,9 +38,11 @@ CLEAR_VARIABLES = (17, 40)
 MODELS = {
     15:  (150123, (1, 20), (2, 15), [2, 1, 3, 1, 0] + [0] * 9),        # MTTP: A B C D E
     100: (100089, (1, 10), (3, 12), [1, 2, 1, 0, 1, 3, 2, 1] + [0] * 6),  # DVR: E D B F H C A G
+    110: (110021, (1, 0), (1, 0), [1] + [0] * 13),   # IPTP: A
     131: (131045, (1, 0), (2, 0), [0] * 14),    # 0x68 for 0x83/0x84 wants firmware "2.0"
     132: (132046, (1, 0), (2, 0), [0] * 14),
     151: (151067, (1, 30), (1, 40), [1, 2, 0, 0, 3, 0, 0, 0, 2, 1, 0, 1, 0, 1]),  # MRE: A1-8 B-G
+    152: (152034, (1, 0), (4, 4), [0] * 14),    # RTU: firmware 4.04 takes hardware and software
     161: (161011, (1, 0), (1, 0), [0] * 14),    # 0x68 for 0xA1 wants firmware "1.0"
     162: (162012, (1, 0), (1, 0), [0] * 14),
 }

@@ -71,11 +71,12 @@ namespace appLorleTecSettings.Tests
         }
 
         [Theory]
-        [InlineData("btnOK", new[] { 1, 2, 1, 1, 1 })]
-        [InlineData("btnCancel", new[] { 0, 0, 0, 0, 0 })]
-        public void SpecificationOkWritesTheOptionsAndCancelLeavesThem(string sButton, int[] iExpected)
+        [InlineData(15, "btnOK", new[] { 1, 2, 1, 1, 1 })]
+        [InlineData(15, "btnCancel", new[] { 0, 0, 0, 0, 0 })]
+        [InlineData(110, "btnOK", new[] { 1, 0, 0, 0, 0 })]   // abre com as opções do equipamento
+        public void SpecificationOkWritesTheOptionsAndCancelLeavesThem(int iModel, string sButton, int[] iExpected)
         {
-            using (var device = new Device(15))
+            using (var device = new Device(iModel))
             using (var dialogs = new Dialogs())
             {
                 FormAppLorleTecSettings2 frm = device.Start();

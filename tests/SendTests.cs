@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -32,19 +33,22 @@ namespace appLorleTecSettings.Tests
             }
         }
 
-        [Fact]
-        public void HardwareVersionIsSentAndShown()
+        [Theory]
+        [InlineData(15, "1.35", "1.35")]
+        [InlineData(152, "2", "2.00")]   // firmware 4.04: versão e software no pacote longo
+        public void HardwareVersionIsSentAndShown(int iModel, string sValue, string sShown)
         {
-            using (var device = new Device(15))
+            using (var device = new Device(iModel))
             using (var dialogs = new Dialogs())
             {
                 FormAppLorleTecSettings2 frm = device.Start();
-                frm.Get<NumericUpDown>("nudHardwareVersion").Value = 1.35m;
+                frm.Get<NumericUpDown>("nudHardwareVersion").Value = decimal.Parse(sValue, CultureInfo.InvariantCulture);
                 frm.Get<Button>("btnTXHardware").PerformClick();
 
                 Assert.Contains(ClassLanguages.RetornaMensagem("TransmissaoSucesso"), dialogs.All);
-                Assert.Equal("1.35", frm.Get<Label>("lblVersaoHardware").Text);
-                Assert.Equal("1.35", Program.ConectaEquipamento(new[] { device.Port }).SVersaoHardware);
+                Assert.Equal(sShown, frm.Get<Label>("lblVersaoHardware").Text);
+                Assert.Equal(decimal.Parse(sShown, CultureInfo.InvariantCulture),
+                    decimal.Parse(Program.ConectaEquipamento(new[] { device.Port }).SVersaoHardware, CultureInfo.InvariantCulture));
             }
         }
 
