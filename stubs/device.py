@@ -26,7 +26,7 @@ import tty
 HDR, END = 200, 128           # frame: [200, cmd, N, payload(N; [0] = equipment id), CRC, 128]
 ACK_OK, ACK_FAIL = 2, 0       # status byte of an acknowledgement [id, status]
 TEST_MODELS = (131, 132, 161, 162)   # test-bench models (page 08)
-# 103 {id, 2, position, value}: position -> self-test index 0..6 (FormAppLorleTecSettings2.12.cs
+# 103 {id, 2, position, value}: position -> self-test index 0..6 (FormAppLorleTecSettings2.SelfTests.cs
 # myTimer_Tick). Tests 1-4 use one position; tests 5-7 light an LED (odd position) and, after the
 # operator saw it, confirm it (even position), whose acknowledgement is the result.
 TEST_POSITION = {1: 0, 3: 1, 5: 2, 9: 3, 11: 4, 12: 4, 13: 5, 14: 5, 15: 6, 16: 6}
@@ -48,7 +48,7 @@ MODELS = {
 }
 DATE = (10, 3, 24)            # calibration date d, m, yy (day <= 12 so no culture makes it invalid)
 
-# Configuration rows of command 103 (doTransmissionList, FormAppLorleTecSettings2.7.cs):
+# Configuration rows of command 103 (doTransmissionList, FormAppLorleTecSettings2.SendConfiguration.cs):
 # 1..6 current outputs 00/01/04/05/10/20 mA (col = var-1, 5 values), 7 resistance deviation,
 # 8 current, 9 voltage, 10 temperature deviation (9), 11 AD minimum (5), 12 AD maximum (5),
 # 13 calibration (5). Values are unsigned 16-bit, LSB first on the wire.
@@ -110,7 +110,7 @@ class Device:
         self.options = list(options)
         self.cfg = {(row, c): base + c for row, base in CURRENT_BASE.items() for c in range(5)}
         self.usb_before = 0
-        if model == 15:   # ranges from makeCheckingThePackage (FormAppLorleTecSettings2.6.cs)
+        if model == 15:   # ranges from makeCheckingThePackage (FormAppLorleTecSettings2.CheckingThePackage.cs)
             self.cfg.update({(7, 0): 1200, (8, 0): 1012, (9, 0): 995})  # 50.0..200.0 in tenths, 500..2000
             for c in range(5):
                 self.cfg[(11, c)] = 150 + 2 * c                       # AD minimum 0..10000
