@@ -275,7 +275,7 @@ public partial class FormAppLorleTecSettings2 : Form
     private void btnPage01_MouseDown(object sender, MouseEventArgs e)
     {
 
-        if (iWhatButton != 1)
+        if (iWhatButton != CBP01)
         {
             // frmSpecification is only touched once a form named "FormSpecification" is found
             // among the open forms.
@@ -294,7 +294,7 @@ public partial class FormAppLorleTecSettings2 : Form
     private void btnPage02_MouseDown(object sender, MouseEventArgs e)
     {
 
-        if (iWhatButton != 2)
+        if (iWhatButton != CBP02)
         {
             if (checksIfTheFormIsPresent("FormSpecification"))
                 frmSpecification.Visible = false;
@@ -311,7 +311,7 @@ public partial class FormAppLorleTecSettings2 : Form
     private void btnPage03_MouseDown(object sender, MouseEventArgs e)
     {
 
-        if (iWhatButton != 3)
+        if (iWhatButton != CBP03)
         {
             if (checksIfTheFormIsPresent("FormSpecification"))
                 frmSpecification.Visible = false;
@@ -328,7 +328,7 @@ public partial class FormAppLorleTecSettings2 : Form
     private void btnPage04_MouseDown(object sender, MouseEventArgs e)
     {
 
-        if (iWhatButton != 4)
+        if (iWhatButton != CBP04)
         {
             if (checksIfTheFormIsPresent("FormSpecification"))
                 frmSpecification.Visible = false;
@@ -433,7 +433,7 @@ public partial class FormAppLorleTecSettings2 : Form
     private void btnPage05_MouseDown(object sender, MouseEventArgs e)
     {
 
-        if (iWhatButton != 5)
+        if (iWhatButton != CBP05)
         {
             if (checksIfTheFormIsPresent("FormSpecification"))
                 frmSpecification.Visible = false;
@@ -471,7 +471,7 @@ public partial class FormAppLorleTecSettings2 : Form
     private void btnPage06_MouseDown(object sender, MouseEventArgs e)
     {
 
-        if (iWhatButton != 6)
+        if (iWhatButton != CBP06)
         {
             if (checksIfTheFormIsPresent("FormSpecification"))
                 frmSpecification.Visible = false;
@@ -488,7 +488,7 @@ public partial class FormAppLorleTecSettings2 : Form
     private void btnPage07_MouseDown(object sender, MouseEventArgs e)
     {
 
-        if (iWhatButton != 7)
+        if (iWhatButton != CBP07)
         {
             if (checksIfTheFormIsPresent("FormSpecification"))
                 frmSpecification.Visible = false;
@@ -504,7 +504,7 @@ public partial class FormAppLorleTecSettings2 : Form
 
     private void btnPage08_MouseDown(object sender, MouseEventArgs e)
     {
-        if (iWhatButton != 8)
+        if (iWhatButton != CBP08)
         {
             if (checksIfTheFormIsPresent("FormSpecification"))
                 frmSpecification.Visible = false;
@@ -525,7 +525,7 @@ public partial class FormAppLorleTecSettings2 : Form
 
     private void btnPage10_MouseDown(object sender, MouseEventArgs e)
     {
-        if (iWhatButton != 10)
+        if (iWhatButton != CBP10)
         {
             if (checksIfTheFormIsPresent("FormSpecification"))
                 frmSpecification.Visible = false;
@@ -559,7 +559,7 @@ public partial class FormAppLorleTecSettings2 : Form
     /// </summary>
     private void btnPage11_MouseDown(object sender, MouseEventArgs e)
     {
-        if (iWhatButton != 11)
+        if (iWhatButton != CBP11)
         {
             pnlTest.BringToFront();
 
