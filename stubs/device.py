@@ -26,7 +26,7 @@ import tty
 HDR, END = 200, 128           # frame: [200, cmd, N, payload(N; [0] = equipment id), CRC, 128]
 ACK_OK, ACK_FAIL = 2, 0       # status byte of an acknowledgement [id, status]
 TEST_MODELS = (131, 132, 161, 162)   # test-bench models (page 08)
-# 103 {id, 2, position, value}: position -> self-test index 0..6 (FormAppLorleTecSettings2.SelfTests.cs
+# 103 {id, 2, position, value}: position -> self-test index 0..6 (FormAppLorleTecSettings2.Diagnostics.cs
 # myTimer_Tick). Tests 1-4 use one position; tests 5-7 light an LED (odd position) and, after the
 # operator saw it, confirm it (even position), whose acknowledgement is the result.
 TEST_POSITION = {1: 0, 3: 1, 5: 2, 9: 3, 11: 4, 12: 4, 13: 5, 14: 5, 15: 6, 16: 6}
