@@ -5,6 +5,7 @@ using System.IO;
 using Microsoft.Win32;
 using System.Threading;
 using System.IO.Ports;
+using System.Globalization;
 
 namespace appLorleTecSettings
 {
@@ -474,10 +475,9 @@ namespace appLorleTecSettings
                             sStr += Convert.ToString(Convert.ToInt16(buffer[5]), 2).PadLeft(8, '0');
                             sStr += Convert.ToString(Convert.ToInt16(buffer[6]), 2).PadLeft(8, '0');
                             iNumeroSerie = Convert.ToInt64(sStr, 2);
-                            // The date text is built as "b7/b8/b9" and parsed with the current
-                            // culture, so which byte is read as day or month depends on the
-                            // machine's culture settings.
-                            dCalibragem = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString());
+                            // The date text is built as "b7/b8/b9" (day/month/year) and parsed as
+                            // pt-BR, whatever the machine's culture.
+                            dCalibragem = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString(), new CultureInfo("pt-BR"));
                             if(buffer.Length == 14)
                             {
                                 if (iComando == 0x00) sVersaoFirmware = buffer[10].ToString() + "." + buffer[11].ToString();
@@ -510,10 +510,10 @@ namespace appLorleTecSettings
                             sStr += Convert.ToString(Convert.ToInt16(buffer[5]), 2).PadLeft(8, '0');
                             sStr += Convert.ToString(Convert.ToInt16(buffer[6]), 2).PadLeft(8, '0');
                             iNumeroSerie = Convert.ToInt64(sStr, 2);
-                            dCalibragem = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString());
+                            dCalibragem = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString(), new CultureInfo("pt-BR"));
                             // The manufacturing date is read from the same bytes 7..9 as the
                             // calibration date, so both always hold the same value here.
-                            dFabricacao = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString());
+                            dFabricacao = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString(), new CultureInfo("pt-BR"));
                             iModoTransmissao = Convert.ToInt16(buffer[10]);
                             sVersaoHardware = buffer[11].ToString() + "." + buffer[12].ToString();
                             sVersaoFirmware = buffer[13].ToString() + "." + buffer[14].ToString();
@@ -542,8 +542,8 @@ namespace appLorleTecSettings
                         // earlier value.
                         if (buffer.Length == 37)
                         {
-                            dCalibragem = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString());
-                            dFabricacao = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString());
+                            dCalibragem = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString(), new CultureInfo("pt-BR"));
+                            dFabricacao = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString(), new CultureInfo("pt-BR"));
                             iModoTransmissao = Convert.ToInt16(buffer[10]);
                             sVersaoHardware = buffer[11].ToString() + "." + buffer[12].ToString();
                             sVersaoFirmware = buffer[13].ToString() + "." + buffer[14].ToString();
@@ -599,7 +599,7 @@ namespace appLorleTecSettings
                             // still runs with whatever CRC byte was captured up to this point.
                             if (iEquipamento == 0x34) break;
 
-                            dFabricacao = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString());
+                            dFabricacao = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString(), new CultureInfo("pt-BR"));
 
 
                             //monta a versão do firmware
@@ -1627,7 +1627,7 @@ namespace appLorleTecSettings
                     // Reached only on a good CRC. The decoded password becomes the return value;
                     // if that value is 1, it cannot be told apart from a plain success.
                     if(this.IEquipamento == 0x3D && this.IComando == 0x6B)
-                        iRetorno = Convert.ToInt16(sPasswordChanged);
+                        iRetorno = Convert.ToInt32(sPasswordChanged);
                 }
             }
 
@@ -1890,6 +1890,7 @@ namespace appLorleTecSettings
             catch (Exception e)
             {
                 sStatus = "Não pode ler o arquivo. Pode estar corrompido! \n\nMensagem de erro: \n" + e.ToString();
+                return;
             }
 
             TXinDecimal_NumeroSerie(lListDados);
@@ -2169,8 +2170,7 @@ namespace appLorleTecSettings
 
                     byte[] data = new byte[iTmp];
                     if (iTmp != 0) sp.Read(data, 0, iTmp);
-                    // The port is disposed after the first attempt, so a later attempt that
-                    // reopens it throws and is logged.
+                    // The port is closed after each attempt; the next attempt opens it again.
                     sp.Dispose();
                     sp.Close();
 
@@ -2358,8 +2358,8 @@ namespace appLorleTecSettings
                 try
                 {
                     iTmp = sp.BytesToRead;
-                    // An empty reply returns -2 here without closing the port.
-                    if (iTmp == 0) return -2;
+                    // An empty reply closes the port and returns -2.
+                    if (iTmp == 0) { sp.Close(); return -2; }
                 }
                 catch
                 {

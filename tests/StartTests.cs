@@ -1,5 +1,7 @@
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -33,6 +35,12 @@ namespace appLorleTecSettings.Tests
                 frm.Get<ToolStripButton>("btnReceiveConfiguration").PerformClick();
                 Assert.Equal(195, nud.Value);
                 Assert.Empty(dialogs.Shown);
+
+                // A data vem como dia/mês/ano, qualquer que seja a cultura da máquina.
+                CultureInfo ciBefore = CultureInfo.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                try { Assert.Equal(new System.DateTime(2024, 3, 10), Program.ConectaEquipamento(new[] { device.Port }).DCalibragem); }
+                finally { Thread.CurrentThread.CurrentCulture = ciBefore; }
             }
         }
 
