@@ -409,10 +409,10 @@ namespace appLorleTecSettings
                                                 if (c2.GetType() == typeof(NumericUpDown))
                                                 {
                                                     // For rows 1 to 6 the column is the last digit of
-                                                    // the variable name. From row 10 on, it comes from
+                                                    // the variable name. From row 7 on, it comes from
                                                     // the "col" field.
                                                     if (Convert.ToInt16(dr["row"]) >= 1 && Convert.ToInt16(dr["row"]) <= 6) sCol = Convert.ToInt16(dr["var"].ToString().Substring(dr["var"].ToString().Length - 1, 1));
-                                                    if (Convert.ToInt16(dr["row"]) >= 10) sCol = Convert.ToInt16(dr["col"]);
+                                                    if (Convert.ToInt16(dr["row"]) >= 7) sCol = Convert.ToInt16(dr["col"]);
                                                     sCMD = Convert.ToInt16(dr["row"]);
 
                                                     NumericUpDown nud = c2 as NumericUpDown;

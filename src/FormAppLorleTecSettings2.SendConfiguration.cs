@@ -131,9 +131,11 @@ if (!Directory.Exists(cm.readRegistry("Path") + "\\DVR"))
                     if (ctrControl.GetType() == typeof(NumericUpDown))
                     {
                         // Rows 1 to 6 take iVar from the last character of the control name. For
-                        // example, "nudSaidaCorrente04mA_v3" gives 3.
+                        // example, "nudSaidaCorrente04mA_v3" gives 3. From row 7 on, it comes from
+                        // the "col" field.
                         if (Convert.ToInt16(dr["row"]) >= 1 && Convert.ToInt16(dr["row"]) <= 6)
                             iVar = Convert.ToInt16(dr["var"].ToString().Substring(dr["var"].ToString().Length - 1, 1));
+                        if (Convert.ToInt16(dr["row"]) >= 7) iVar = Convert.ToInt16(dr["col"]);
 
                         iRow = Convert.ToInt16(dr["row"]);
                         // The value travels scaled by its decimal places, as btnUpdate_Click sends it
@@ -412,6 +414,7 @@ if (!Directory.Exists(cm.readRegistry("Path") + "\\DVR"))
                 (Array.IndexOf(dVetorTXG3, (decimal)1) != -1) ||
                 (Array.IndexOf(dVetorTXG4Min, (decimal)1) != -1) ||
                 (Array.IndexOf(dVetorTXG4Max, (decimal)1) != -1) ||
+                (Array.IndexOf(dVetorTXG5, (decimal)1) != -1) ||
                 bMatriz != 0)
 
                 btnUpdate.Enabled = true;

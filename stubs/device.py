@@ -202,7 +202,7 @@ class Device:
         return self.ack()
 
     def set_product_code(self, p):
-        """Command 107: [id, option0..option13]."""
+        """Command 108: [id, option0..option13]."""
         if len(p) != 15:
             return None
         self.options = list(p[1:15])
@@ -215,9 +215,7 @@ class Device:
         if len(p) < 5:
             return None
         row, value, var = p[1], p[2] | p[3] << 8, p[4]
-        # Rows 7-9 hold one value on these layouts; the program's var byte there is left over
-        # from the previous field, so it is ignored.
-        col = var - 1 if 1 <= row <= 6 else 0 if row in (7, 8, 9) else var
+        col = var - 1 if 1 <= row <= 6 else var   # var counts from 1 only on rows 1..6
         self.cfg[(row, col)] = value
         if row == 15 and self.model in TEST_MODELS:   # btnEEPROM_Click: EEPROM read/write
             return self.ack(self.fail_test != 8)
@@ -256,7 +254,7 @@ class Device:
             104: self.status,
             105: lambda: self.set_versions(p),
             106: self.reset_status,
-            107: lambda: self.set_product_code(p),
+            108: lambda: self.set_product_code(p),
         }
         payload = replies[cmd]() if cmd in replies else None
         return None if payload is None else frame(cmd, payload)

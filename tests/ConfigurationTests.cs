@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -58,13 +59,21 @@ namespace appLorleTecSettings.Tests
             {
                 FormAppLorleTecSettings2 frm = device.Start();
                 frm.Get<Button>("btnPage04").Raise("MouseDown");
+                // Um valor de calibração alterado sozinho já libera o envio.
+                frm.Get<NumericUpDown>("nudCalibrationS1").Value -= 1;
+                Assert.True(frm.Get<Button>("btnUpdate").Enabled);
                 frm.Get<CheckBox>("chkTXAll").Checked = true;
                 frm.Get<NumericUpDown>("nudTemperatureDeviationS1").Value += 1;
+                NumericUpDown nudTensao3 = frm.Get<NumericUpDown>("nudTensao3");
+                int iTensao3 = (int)(nudTensao3.Value * (decimal)Math.Pow(10, nudTensao3.DecimalPlaces));
                 frm.Get<Button>("btnUpdate").PerformClick();
 
                 string sReport = File.ReadAllText(@"\DVR\DRVCalibration.txt");
                 Assert.Contains("nudTemperatureDeviationS1: Ok, sucesso", sReport);
+                Assert.Contains("nudCalibrationS1: Ok, sucesso", sReport);
                 Assert.Contains("nudTensao3: Ok, sucesso", sReport);
+                // A tensão 3 vai na linha 9 com o sensor 2 (o índice "col" da linha).
+                Assert.True(device.Saw($"<- cmd 103 [151, 9, {iTensao3 & 0xFF}, {iTensao3 >> 8}, 2]"));
                 Assert.DoesNotContain("NÃO HOUVE", sReport);
                 Assert.Equal(sReport.TrimEnd(), frm.Get<TextBox>("txtResult2").Text.TrimEnd());
             }
