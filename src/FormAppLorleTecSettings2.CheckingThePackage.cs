@@ -17,13 +17,13 @@ namespace appLorleTecSettings {
         /// Quantidade de bytes que serão lidos conforme o que está sendo passado no parâmetro buffer.
         /// </param>
         private int makeCheckingThePackage(byte[] buffer, int bytes) {
-            // Returns 1 when the packet was accepted. For models 152 and 153 this is always 1 and
+            // Returns 1 when the packet was accepted. For models 152, 153 and 170 this is always 1 and
             // the buffer is never inspected. For every other model it is whatever
             // cm.VerificaPacote returns.
             int iRet = 0;
 
             // Verifica se o que está sendo lido é uma confirmação evolution mãe.
-            if (iEquipamento == 152 || iEquipamento == 153) {
+            if (iEquipamento == 152 || iEquipamento == 153 || iEquipamento == 170) {
 
                 // Manipula os objetos comboBox para carregar a variável comboBox e exibe os dados que estão sendo lidos em hexadecimais.
 
@@ -127,8 +127,7 @@ namespace appLorleTecSettings {
                 lblCodigoProduto.Text += lblProductCodeRTU_C.Text;
                 lblCodigoProduto.Text += lblProductCodeRTU_D.Text;
 
-                // This block sits inside the 152/153 branch, so it runs only when iEquipamento is
-                // also 170.
+                // RTU Lite (170) shares this branch and shows its own options.
                 if (iEquipamento == 170) {
                     lblCodigoProduto.Text = "";
                     rdbProductCodeRTULite_A0.Checked = !(iArrayOpcoes[0] != 0);     // Opção 0 selecionada.

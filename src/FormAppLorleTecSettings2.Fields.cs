@@ -513,7 +513,7 @@ namespace appLorleTecSettings
         // Chaves das páginas em dicMenuOfButton (iWhatButton)...
         const int CBP01 = 1, CBP02 = 2, CBP03 = 3, CBP04 = 4, CBP05 = 5, CBP06 = 6, CBP07 = 7, CBP08 = 8, CBP09 = 9, CBP10 = 10, CBP11 = 11;
         // Comando que envia o código do produto (btnTXProductCode_Click)...
-        const int CMDCodigoProduto = 107;
+        const int CMDCodigoProduto = 108;
         /// <summary>
         /// bVerifyPack, bVerifyTests, bButtonAccess, iCmd, iStt and sMRECodeA all have 8 slots, so
         /// indexes run from 0 to 7.

@@ -27,6 +27,13 @@ namespace appLorleTecSettings.Tests
                     Assert.Equal("05000000", frm.Get<Label>("lblProductCodeMRE_A").Text);
                     Assert.Equal("3", frm.Get<Label>("lblProductCodeMRE_B").Text);
                 }
+                using (var device = new Device(170))
+                {
+                    // A RTU Lite mostra suas opções e o módulo do slot.
+                    FormAppLorleTecSettings2 frm = device.Start();
+                    Assert.Equal(3, frm.Get<ComboBox>("cmbProductCodeRTULite_D1").SelectedIndex);
+                    Assert.Equal("3", frm.Get<Label>("lblProductCodeRTULite_D").Text);
+                }
                 Assert.Empty(dialogs.Shown);
             }
         }
@@ -51,6 +58,13 @@ namespace appLorleTecSettings.Tests
                 FormAppLorleTecSettings2 again = device.Start();
                 Assert.Equal("3", again.Get<Label>("lblProductCodeDVR_A").Text);
                 Assert.Equal(sCode, again.Get<Label>("lblCodigoProduto").Text);
+            }
+            // O MNT (61) lê a resposta a 0x6B como senha: o código do produto usa outro comando.
+            using (var device = new Device(61))
+            using (var dialogs = new Dialogs())
+            {
+                device.Start().Get<Button>("btnTXProductCode").PerformClick();
+                Assert.Contains(ClassLanguages.RetornaMensagem("TransmissaoSucesso"), dialogs.All);
             }
         }
 
