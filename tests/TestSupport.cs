@@ -123,12 +123,17 @@ namespace appLorleTecSettings.Tests
             typeof(Control).GetMethod("On" + sEvent, BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(c, new object[] { e ?? (sEvent.StartsWith("Mouse") && sEvent != "MouseEnter" && sEvent != "MouseLeave" ? new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) : EventArgs.Empty) });
 
-        /// <summary>Inicia o programa contra o substituto, como Program.Main, e mostra o formulário.</summary>
+        /// <summary>
+        /// Inicia o programa contra o substituto, como Program.Main, e mostra o formulário. Espera
+        /// o som do Load (0,1 s) acabar, como o operador: o SoundPlayer do Mono tocando o mesmo som
+        /// duas vezes ao mesmo tempo corrompe a memória do processo.
+        /// </summary>
         public static FormAppLorleTecSettings2 Start(this Device device)
         {
             FormAppLorleTecSettings2 frm = Program.ConectaEquipamento(new[] { device.Port });
             frm.Show();
             Application.DoEvents();
+            System.Threading.Thread.Sleep(500);
             return frm;
         }
     }
