@@ -21,6 +21,8 @@ namespace appLorleTecSettings
         private long iNumeroSerie;
         private DateTime dCalibragem;
         private DateTime dFabricacao;
+        // O equipamento manda as datas como dia/mês/ano: lidas sempre nessa ordem.
+        private static readonly CultureInfo ciDataEquipamento = new CultureInfo("pt-BR");
         private string sVersaoFirmware;
         private string sVersaoHardware;
         private int iEquipmentModel;
@@ -477,7 +479,7 @@ namespace appLorleTecSettings
                             iNumeroSerie = Convert.ToInt64(sStr, 2);
                             // The date text is built as "b7/b8/b9" (day/month/year) and parsed as
                             // pt-BR, whatever the machine's culture.
-                            dCalibragem = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString(), new CultureInfo("pt-BR"));
+                            dCalibragem = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString(), ciDataEquipamento);
                             if(buffer.Length == 14)
                             {
                                 if (iComando == 0x00) sVersaoFirmware = buffer[10].ToString() + "." + buffer[11].ToString();
@@ -510,10 +512,10 @@ namespace appLorleTecSettings
                             sStr += Convert.ToString(Convert.ToInt16(buffer[5]), 2).PadLeft(8, '0');
                             sStr += Convert.ToString(Convert.ToInt16(buffer[6]), 2).PadLeft(8, '0');
                             iNumeroSerie = Convert.ToInt64(sStr, 2);
-                            dCalibragem = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString(), new CultureInfo("pt-BR"));
+                            dCalibragem = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString(), ciDataEquipamento);
                             // The manufacturing date is read from the same bytes 7..9 as the
                             // calibration date, so both always hold the same value here.
-                            dFabricacao = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString(), new CultureInfo("pt-BR"));
+                            dFabricacao = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString(), ciDataEquipamento);
                             iModoTransmissao = Convert.ToInt16(buffer[10]);
                             sVersaoHardware = buffer[11].ToString() + "." + buffer[12].ToString();
                             sVersaoFirmware = buffer[13].ToString() + "." + buffer[14].ToString();
@@ -542,8 +544,8 @@ namespace appLorleTecSettings
                         // earlier value.
                         if (buffer.Length == 37)
                         {
-                            dCalibragem = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString(), new CultureInfo("pt-BR"));
-                            dFabricacao = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString(), new CultureInfo("pt-BR"));
+                            dCalibragem = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString(), ciDataEquipamento);
+                            dFabricacao = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString(), ciDataEquipamento);
                             iModoTransmissao = Convert.ToInt16(buffer[10]);
                             sVersaoHardware = buffer[11].ToString() + "." + buffer[12].ToString();
                             sVersaoFirmware = buffer[13].ToString() + "." + buffer[14].ToString();
@@ -599,7 +601,7 @@ namespace appLorleTecSettings
                             // still runs with whatever CRC byte was captured up to this point.
                             if (iEquipamento == 0x34) break;
 
-                            dFabricacao = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString(), new CultureInfo("pt-BR"));
+                            dFabricacao = Convert.ToDateTime(buffer[7].ToString() + "/" + buffer[8].ToString() + "/" + buffer[9].ToString(), ciDataEquipamento);
 
 
                             //monta a versão do firmware
